@@ -1,0 +1,15 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace AsciiExtract
+{
+    internal static class Module2
+    {
+
+        public static string fileName;
+
+        public static bool isCancel;
+
+        public static bool isClicked;
+    }
+}

@@ -1,0 +1,9 @@
+namespace AsciiExtract.My
+{
+    /// <summary>
+    /// Application partial
+    /// </summary>
+    internal partial class MyApplication
+    {
+    }
+}
