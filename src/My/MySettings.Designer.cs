@@ -67,4 +67,19 @@ namespace AsciiExtract.My
 
         private static MySettings defaultInstance = (MySettings)global::System.Configuration.SettingsBase.Synchronized(new MySettings());
     }
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::AsciiExtract.My.MySettings Settings
+        {
+            get
+            {
+                return global::AsciiExtract.My.MySettings.Default;
+            }
+        }
+    }
 }
