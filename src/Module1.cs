@@ -1,7 +1,5 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Threading;
-using System.Windows.Forms;
 
 namespace AsciiExtract
 {
@@ -13,17 +11,15 @@ namespace AsciiExtract
             byte[] contents = My.MyProject.Computer.FileSystem.ReadAllBytes(Module2.fileName);
             string txt = "";
             string rem = "";
-            int i;
-            var loopTo = contents.Length - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (int i = 0; i < contents.Length; i++)
             {
                 if (contents[i] > 31 & contents[i] < 127 | contents[i] == 9 | contents[i] == 10 | contents[i] == 13)
                 {
-                    rem += Conversions.ToString(Strings.Chr(contents[i]));
+                    rem += Strings.Chr(contents[i]);
                 }
                 else
                 {
-                    if (Conversions.ToDouble(Strings.Trim(Conversions.ToString(rem.Length))) > 3d)
+                    if (rem.Length > 3)
                         txt = txt + rem + "\r\n";
                     rem = "";
                 }
