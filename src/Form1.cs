@@ -50,7 +50,7 @@ namespace AsciiExtract
             // 
             Button2.AutoSize = true;
             Button2.Enabled = false;
-            Button2.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button2.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button2.Location = new Point(8, 53);
             Button2.Name = "Button2";
             Button2.Size = new Size(89, 35);
@@ -60,8 +60,8 @@ namespace AsciiExtract
             // 
             // TextBox1
             // 
-            TextBox1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            TextBox1.Font = new Font("Consolas", 10.2f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            TextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            TextBox1.Font = new Font("Consolas", 10.2f, FontStyle.Regular, GraphicsUnit.Point, 0);
             TextBox1.Location = new Point(112, 12);
             TextBox1.Multiline = true;
             TextBox1.Name = "TextBox1";
@@ -73,7 +73,7 @@ namespace AsciiExtract
             // Button1
             // 
             Button1.AutoSize = true;
-            Button1.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button1.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button1.Location = new Point(8, 12);
             Button1.Name = "Button1";
             Button1.Size = new Size(89, 35);
@@ -103,7 +103,7 @@ namespace AsciiExtract
             // 
             Button3.AutoSize = true;
             Button3.Enabled = false;
-            Button3.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Button3.Font = new Font("Microsoft Sans Serif", 10.2f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Button3.Location = new Point(8, 473);
             Button3.Name = "Button3";
             Button3.Size = new Size(89, 35);
@@ -292,7 +292,6 @@ namespace AsciiExtract
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 _ = Interaction.MsgBox("Could not open website", MsgBoxStyle.OkOnly, System.Windows.Forms.MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
@@ -317,7 +316,6 @@ namespace AsciiExtract
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     TextBox1.Text = "Error!";
                     ProjectData.ClearProjectError();
                 }
@@ -370,7 +368,6 @@ namespace AsciiExtract
             UseWaitCursor = false;
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             ProjectData.EndApp();
