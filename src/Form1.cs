@@ -302,7 +302,7 @@ namespace AsciiExtract
             ActiveControl = StatusStrip1;
         }
 
-        private void Start2()
+        private void LoadFile()
         {
             string file;
             file = Module2.fileName;
@@ -344,7 +344,7 @@ namespace AsciiExtract
                 Module2.isCancel = false;
                 Module2.isClicked = false;
                 Button3.Enabled = true;
-                Start2();
+                LoadFile();
                 Button3.Enabled = false;
                 ToolStripStatusLabel1.Text = Module2.fileName;
                 UseWaitCursor = false;
