@@ -135,7 +135,7 @@ namespace AsciiExtract.My
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -187,7 +187,7 @@ namespace AsciiExtract.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             public override bool Equals(object o)
             {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -41,22 +41,12 @@ namespace AsciiExtract.My
 
                 if ((global::AsciiExtract.My.MySettings.addedHandler == false))
                 {
-                    object obj = global::AsciiExtract.My.MySettings.addedHandlerLockObject;
-                    bool lockTaken = false;
-                    try
+                    lock (global::AsciiExtract.My.MySettings.addedHandlerLockObject)
                     {
-                        global::System.Threading.Monitor.Enter(obj, ref lockTaken);
                         if ((global::AsciiExtract.My.MySettings.addedHandler == false))
                         {
                             global::AsciiExtract.My.MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
                             global::AsciiExtract.My.MySettings.addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            global::System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
