@@ -1,6 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace AsciiExtract
 {
     internal static class Module2
