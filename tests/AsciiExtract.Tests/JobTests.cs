@@ -53,7 +53,7 @@ namespace AsciiExtract.Tests
             }
         }
 
-        private sealed class Application : My.MyApplication
+        private sealed class TestApplication : My.MyApplication
         {
             public Form CreateMainForm()
             {
@@ -65,7 +65,7 @@ namespace AsciiExtract.Tests
         [Fact]
         public void StartMakesTheDefaultForm1TheMainForm()
         {
-            Assert.Same(My.MyProject.Forms.Form1, new Application().CreateMainForm());
+            Assert.Same(My.MyProject.Forms.Form1, new TestApplication().CreateMainForm());
         }
     }
 }
